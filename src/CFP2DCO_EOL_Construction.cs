@@ -1,5 +1,13 @@
 namespace SELDELIN
 {
+    public partial class CFP2DCO_EOL_Construction
+    {
+        public CFP2DCO_EOL_Construction()
+        {
+            InitializeComponent();
+        }
+    }
+
     /// <summary>
     /// Values are explicit and not in product order, so the numbers act as fixed codes; append new
     /// kinds rather than renumbering.
